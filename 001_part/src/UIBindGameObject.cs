@@ -1,0 +1,24 @@
+using UnityEngine;
+using HutongGames.PlayMaker;
+
+
+public partial class UIBindGameObject : MonoBehaviour { 
+
+    /// <summary>
+    /// Grows or shrinks list to exactly iCount; new slots are FsmGameObject named "item". A
+    /// negative iCount empties the list.
+    /// </summary>
+    public void ResetList(int iCount)
+    {
+        if(list.Count < iCount){
+            for (int i = list.Count; i < iCount; ++i) {
+                list.Add(new FsmGameObject("item"));
+            }
+        }else if(list.Count > iCount){
+            for (int i = list.Count; i > iCount; --i) {
+                list.RemoveAt(i - 1);
+            }
+        }
+    }
+	
+}
