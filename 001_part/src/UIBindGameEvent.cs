@@ -1,8 +1,11 @@
+using System.Collections.Generic;
 using UnityEngine;
 using HutongGames.PlayMaker;
 
 
 public partial class UIBindGameEvent : MonoBehaviour { 
+
+    public List<FsmGameObject> list = new List<FsmGameObject>();
 
     /// <summary>
     /// Grows or shrinks list to exactly iCount; new slots are FsmGameObject named "item". A
