@@ -27,5 +27,8 @@ public class ResetListTests
         var first = list[0];
         resetList(1);
         Assert.Same(first, Assert.Single(list));
+        resetList(4);
+        resetList(-2);
+        Assert.Empty(list);
     }
 }

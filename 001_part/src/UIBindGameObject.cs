@@ -18,7 +18,7 @@ public partial class UIBindGameObject : MonoBehaviour {
                 list.Add(new FsmGameObject("item"));
             }
         }else if(list.Count > iCount){
-            for (int i = list.Count; i > iCount; --i) {
+            for (int i = list.Count; i > iCount && i > 0; --i) {
                 list.RemoveAt(i - 1);
             }
         }
